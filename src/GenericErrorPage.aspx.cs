@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+public partial class GenericErrorPage : System.Web.UI.Page
+{
+    /// <summary>
+    /// The page content comes from markup alone, so loading runs no code and cannot fail again.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        
+    }
+}
