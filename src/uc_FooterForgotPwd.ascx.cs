@@ -14,8 +14,6 @@ public partial class TA_uc_FooterForgotPwd : System.Web.UI.UserControl
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        // A missing Footer_CopyRightInfo key yields null, so ToString throws and the control fails
-        // to load.
-        Label1.Text = System.Configuration.ConfigurationManager.AppSettings["Footer_CopyRightInfo"].ToString();
+        Label1.Text = System.Configuration.ConfigurationManager.AppSettings["Footer_CopyRightInfo"];
     }
 }
